@@ -3,6 +3,7 @@ namespace OneFSServicesByRef.OE1FSTokenService {
     using System;
     using System.ServiceModel;
     using System.Threading.Tasks;
+    using OneFSServicesByRef.OE1FSWebService;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

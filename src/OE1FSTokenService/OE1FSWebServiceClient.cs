@@ -1,4 +1,5 @@
 namespace OneFSServicesByRef.OE1FSTokenService {
+    using OneFSServicesByRef.OE1FSWebService;
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public class OE1FSWebServiceClient : System.ServiceModel.ClientBase<OE1FSWebService>, OE1FSWebService {

@@ -1,4 +1,5 @@
 namespace OneFSServicesByRef.OE1FSTokenService {
+    using OneFSServicesByRef.OE1FSWebService;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,5 @@
 namespace OneFSServicesByRef.OE1FSUniversalOrderService {
+    using OneFSServicesByRef.OE1FSWebService;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

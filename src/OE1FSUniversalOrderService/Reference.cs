@@ -1,4 +1,5 @@
 namespace OneFSServicesByRef.OE1FSUniversalOrderService {
+  using OneFSServicesByRef.OE1FSWebService;
   
   
   /// <remarks/>

@@ -1,5 +1,6 @@
 namespace OneFSServicesByRef.OE1FSUniversalOrderService
 {
+    using OneFSServicesByRef.OE1FSWebService;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

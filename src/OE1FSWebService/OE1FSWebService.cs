@@ -3,6 +3,7 @@ namespace OneFSServicesByRef.OE1FSWebService {
     using System;
     using System.ServiceModel;
     using System.Threading.Tasks;
+    using WebServiceException = OneFSServicesByRef.OE1FSTokenService.WebServiceException;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
