@@ -11,6 +11,7 @@ using System.IO;
 using Obvifen.MMS.Entities.Performance;
 using OneFSServicesByRef.OE1FSWebService;
 using Obvifen.MMS.Entities.Performance.Interfaces;
+using ParticipantPointBalance = Obvifen.MMS.Entities.PointsBank.ParticipantPointBalance;
 
 namespace OneFSServicesByRef
 {
