@@ -31,8 +31,8 @@ namespace OneFSServicesByRef
         private bool disposed;
 
         /// <summary>
-        /// Collects fault statuses from the web service call. It is created once in the constructor
-        /// and kept for the life of the instance.
+        /// Collects fault statuses from the web service call. ProcessPointBalanceResponse replaces it
+        /// before each call, so it holds only the current call's faults.
         /// </summary>
         Utilities.PointBalanceResponseHelper PointBalanceResponseHelper { get; set; }
         
@@ -469,6 +469,7 @@ namespace OneFSServicesByRef
                 // routes. A SOAP fault is recorded only on PointBalanceResponseHelper, and
                 // serviceCallStatus keeps its blank initial value. Timeouts and other errors are
                 // placed in serviceCallStatus. The helper is therefore checked first.
+                this.PointBalanceResponseHelper = new Utilities.PointBalanceResponseHelper();
                 pcbResponse = this.InvokeOneFSPointBalance(pcbRequest, out serviceCallStatus);
 
                 // A subsystem-exception or timeout status on the helper takes precedence over the

@@ -111,7 +111,20 @@ namespace OneFSServicesByRef.Tests
             PointBalanceSearchResult result = PointBalance(LoadConnector(OneFSStandIn.Configuration), "NOBODY", "P1001", TravelCard);
 
             Assert.Equal(Code(ErrorFields.SUBSYTEM_EXCEPTION), result.status.StatusCode);
+            Assert.Contains(ErrorFields.SUBSYTEM_EXCEPTION.Split('|')[1], result.status.DetailedMessage);
             Assert.Null(result.participant);
+        }
+
+        [Fact]
+        public void CallAfterFaultOnSameInstanceGetsItsOwnAnswer()
+        {
+            IPointsBankImpl connector = LoadConnector(OneFSStandIn.Configuration);
+            PointBalance(connector, "NOBODY", "P1001", TravelCard);
+
+            PointBalanceSearchResult result = PointBalance(connector, "ACME", "P1001", TravelCard);
+
+            Assert.Equal(Code(ErrorFields.SUCCESS), result.status.StatusCode);
+            Assert.Equal(1520.50m, result.participant.pointBalance.pointBalance);
         }
 
         [Fact]
