@@ -31,7 +31,7 @@ namespace OneFSServicesByRef
         private bool disposed;
 
         /// <summary>
-        /// Collects fault statuses from the web service call. ProcessPointBalanceResponse replaces it
+        /// Collects fault statuses from the web service call. ProcessPointBalanceResponse creates it
         /// before each call, so it holds only the current call's faults.
         /// </summary>
         Utilities.PointBalanceResponseHelper PointBalanceResponseHelper { get; set; }
@@ -41,7 +41,6 @@ namespace OneFSServicesByRef
         /// </summary>
         public OneFSByRefPointsBankService()
         {
-            PointBalanceResponseHelper = new Utilities.PointBalanceResponseHelper();
         }
 
         /// <summary>
