@@ -383,6 +383,7 @@ namespace OneFSServicesByRef
         {
             ParticipantCardBalanceResponse pcbInvocationResponse = null;
             serviceCallStatus = new ServiceStatus();
+            OE1FSWebServiceClient oneFSWebServiceClientProxy = null;
             try
             {
                 // The provider event is a child of the request's event and is first written here
@@ -396,9 +397,10 @@ namespace OneFSServicesByRef
 
                 // The parameterless generated client takes its binding and address from the
                 // endpoint configured for this contract in the application configuration.
-                OE1FSWebServiceClient oneFSWebServiceClientProxy = new OE1FSWebServiceClient();
+                oneFSWebServiceClientProxy = new OE1FSWebServiceClient();
                 
                 pcbInvocationResponse = oneFSWebServiceClientProxy.getParticipantCardBalance(pcbRequest);
+                oneFSWebServiceClientProxy.Close();
 
                 // Service Call inquiry event part 2 and part 3.
                 UpdateProviderEvent(Mode.Success);
@@ -447,6 +449,14 @@ namespace OneFSServicesByRef
                 UpdateProviderEvent(Mode.Failure);              
                 serviceCallStatus = this.PopulateStatus(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>(), true);
                 MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, ex, AppDomain.CurrentDomain.FriendlyName, Obvifen.MMS.Entities.Performance.Severity.Error);
+            }
+            finally
+            {
+                // A client left open by a failed call is aborted; after Close this does nothing.
+                if (oneFSWebServiceClientProxy != null)
+                {
+                    oneFSWebServiceClientProxy.Abort();
+                }
             }
 
             return pcbInvocationResponse;
