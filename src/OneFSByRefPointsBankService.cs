@@ -92,15 +92,15 @@ namespace OneFSServicesByRef
         /// text, and exceptionMessage is added after the template's own detail line, so
         /// DetailedMessage holds two entries. exceptionMessage is also handed back for logging.
         /// </summary>
-        private ServiceStatus GetMarsStatusFromWebServiceException(OE1FSTokenService.WebServiceException faultException, out string detailedExceptionMessage )
+        private ServiceStatus GetMarsStatusFromWebServiceException(OE1FSTokenService.WebServiceException webServiceException, out string detailedExceptionMessage )
         {
             ServiceStatus status = null;
             detailedExceptionMessage = string.Empty;
 
             try
             {
-                string errormsg = faultException.publicMessage;              
-                detailedExceptionMessage = faultException.exceptionMessage;
+                string errormsg = webServiceException.publicMessage;              
+                detailedExceptionMessage = webServiceException.exceptionMessage;
 
                 status = this.PopulateStatus(ErrorFields.SUBSYTEM_EXCEPTION, null, true, errormsg);
                 status.DetailedMessage.Add(detailedExceptionMessage);
@@ -260,14 +260,14 @@ namespace OneFSServicesByRef
                 // not as an exception.
                 if (isValid)
                 {
-                    oneFSRequest = BuildPointBalanceResponse(participantIdentity, appData);
+                    oneFSRequest = BuildPointBalanceRequest(participantIdentity, appData);
                     results = ProcessPointBalanceResponse(oneFSRequest);
                 }
                 else
                 {
                     // DetailedMessage[0] always exists when isValid is false, because validation
                     // adds exactly that entry.
-                    MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("Validation Failed", marsEvent, AppDomain.CurrentDomain.FriendlyName, results.status.DetailedMessage[0].ToString(), Obvifen.MMS.Entities.Performance.Severity.Information);
+                    MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("Validation Failed", marsEvent, AppDomain.CurrentDomain.FriendlyName, results.status.DetailedMessage[0], Obvifen.MMS.Entities.Performance.Severity.Information);
                 }
             }
             catch
@@ -302,7 +302,7 @@ namespace OneFSServicesByRef
 
                 // Only accountIdentifier is checked: a null request or a null or empty identifier
                 // fails. The failed status has StatusMessage "Error" and no StatusCode set here.
-                if (request == null || string.IsNullOrEmpty((request).accountIdentifier))
+                if (request == null || string.IsNullOrEmpty(request.accountIdentifier))
                 {
                     isValid = false;
                     pointBalanceResponse.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
@@ -322,11 +322,11 @@ namespace OneFSServicesByRef
         }
 
         /// <summary>
-        /// Pupulate PointBalance Request. 
+        /// Populate PointBalance Request. 
         /// </summary>
         /// <param name="participantIdentity"></param>
         /// <returns></returns>
-        private ParticipantCardBalanceRequest BuildPointBalanceResponse(ParticipantIdentity participantIdentity, MarsFramework.Entities.ApplicationData appData)
+        private ParticipantCardBalanceRequest BuildPointBalanceRequest(ParticipantIdentity participantIdentity, MarsFramework.Entities.ApplicationData appData)
         {
             ParticipantCardBalanceRequest oneFSRequest = new ParticipantCardBalanceRequest();
 
@@ -636,7 +636,7 @@ namespace OneFSServicesByRef
                             // replaced there too.
                             foreach (KeyValuePair<string, string> kvp in parameters)
                             {
-                                detailedMessage = detailedMessage.Replace(string.Format("{0}", kvp.Key), kvp.Value);
+                                detailedMessage = detailedMessage.Replace(kvp.Key, kvp.Value);
                                 detailedMessage = detailedMessage.Replace("{", "");
                                 detailedMessage = detailedMessage.Replace("}", "");
                             }
@@ -718,7 +718,7 @@ namespace OneFSServicesByRef
                 // AS PART OF THE RESULTS OR STATUS STRUCTURE. 
                 // RETURN NULL ONLY IF DELIBRATELY DOING SO.
                 //**************************************************************
-                if ((object)results == (object)null)
+                if (results == null)
                     results = new AccountInfoSearchResult();
                 Dictionary<string, string> param = new Dictionary<string, string>();
                 param.Add("ExternalServiceCallName", "OneFS");
